@@ -32,15 +32,15 @@ namespace SolneVik
 
     [DispId(1610809348)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern void setGlobalModuleSetting([In] ModulesEnum module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In, MarshalAs(UnmanagedType.BStr)] string value);
+    public virtual extern void setGlobalModuleSetting([In] RALDEVIOModules module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In, MarshalAs(UnmanagedType.BStr)] string value);
 
     [DispId(1610809349)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern void setPersonalModuleSetting([In] ModulesEnum module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In, MarshalAs(UnmanagedType.BStr)] string value);
+    public virtual extern void setPersonalModuleSetting([In] RALDEVIOModules module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In, MarshalAs(UnmanagedType.BStr)] string value);
 
     [DispId(1610809350)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern void setLocalModuleSetting([In] ModulesEnum module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In, MarshalAs(UnmanagedType.BStr)] string value);
+    public virtual extern void setLocalModuleSetting([In] RALDEVIOModules module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In, MarshalAs(UnmanagedType.BStr)] string value);
 
     /// <summary>
     /// The cookies array is passed by reference in both directions, so the native side may replace
@@ -101,7 +101,7 @@ namespace SolneVik
     [DispId(1610809361)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.BStr)]
-    public virtual extern string getGlobalModuleSetting([In] ModulesEnum module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In] bool rereadValue = true);
+    public virtual extern string getGlobalModuleSetting([In] RALDEVIOModules module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In] bool rereadValue = true);
 
     /// <summary>
     /// The Def variants take an explicit default string that is passed to the native side alongside
@@ -110,17 +110,17 @@ namespace SolneVik
     [DispId(1610809362)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.BStr)]
-    public virtual extern string getGlobalModuleSettingDef([In] ModulesEnum module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In, MarshalAs(UnmanagedType.BStr)] string defaultValue, [In] bool rereadValue = true);
+    public virtual extern string getGlobalModuleSettingDef([In] RALDEVIOModules module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In, MarshalAs(UnmanagedType.BStr)] string defaultValue, [In] bool rereadValue = true);
 
     [DispId(1610809363)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.BStr)]
-    public virtual extern string getPersonalModuleSetting([In] ModulesEnum module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In] bool rereadValue = true);
+    public virtual extern string getPersonalModuleSetting([In] RALDEVIOModules module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In] bool rereadValue = true);
 
     [DispId(1610809364)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.BStr)]
-    public virtual extern string getPersonalModuleSettingDef([In] ModulesEnum module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In, MarshalAs(UnmanagedType.BStr)] string defaultValue, [In] bool rereadValue = true);
+    public virtual extern string getPersonalModuleSettingDef([In] RALDEVIOModules module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In, MarshalAs(UnmanagedType.BStr)] string defaultValue, [In] bool rereadValue = true);
 
     /// <summary>
     /// Unlike the global and personal getters, the local module getters take no rereadValue flag.
@@ -128,12 +128,12 @@ namespace SolneVik
     [DispId(1610809365)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.BStr)]
-    public virtual extern string getLocalModuleSetting([In] ModulesEnum module, [In, MarshalAs(UnmanagedType.BStr)] string setting);
+    public virtual extern string getLocalModuleSetting([In] RALDEVIOModules module, [In, MarshalAs(UnmanagedType.BStr)] string setting);
 
     [DispId(1610809366)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.BStr)]
-    public virtual extern string getLocalModuleSettingDef([In] ModulesEnum module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In, MarshalAs(UnmanagedType.BStr)] string defaultValue);
+    public virtual extern string getLocalModuleSettingDef([In] RALDEVIOModules module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In, MarshalAs(UnmanagedType.BStr)] string defaultValue);
 
     [DispId(1610809367)]
     [MethodImpl(MethodImplOptions.InternalCall)]
@@ -154,6 +154,136 @@ namespace SolneVik
     [DispId(1610809369)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern int getStaticDataSection([In] StaticDataSectionEnum sectionName, [In, Out] ref Array sectionData);
+  }
+
+  /// <summary>
+  /// Default interface of IConfigurationAdapterClass: its members in the class's order, which is
+  /// the vtable order, with the class's DispIds.
+  /// </summary>
+  [ComImport]
+  [Guid("D66C0D73-3330-4853-8EC5-CFDD177CCE6F")]
+  [TypeLibType(4304)]
+  public interface _IConfigurationAdapter
+  {
+    [DispId(1610809345)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void setLocalAppSetting([In] LocalAppSettingEnum settingID, [In, MarshalAs(UnmanagedType.BStr)] string value);
+
+    [DispId(1610809346)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void setUserSetting([In] UserSettingEnum settingID, [In, MarshalAs(UnmanagedType.BStr)] string value);
+
+    [DispId(1610809347)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void setGlobalAppSetting([In] GlobalAppSettingEnum settingID, [In, MarshalAs(UnmanagedType.BStr)] string value);
+
+    [DispId(1610809348)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void setGlobalModuleSetting([In] RALDEVIOModules module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In, MarshalAs(UnmanagedType.BStr)] string value);
+
+    [DispId(1610809349)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void setPersonalModuleSetting([In] RALDEVIOModules module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In, MarshalAs(UnmanagedType.BStr)] string value);
+
+    [DispId(1610809350)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void setLocalModuleSetting([In] RALDEVIOModules module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In, MarshalAs(UnmanagedType.BStr)] string value);
+
+    [DispId(1610809351)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void getCookies([In, MarshalAs(UnmanagedType.BStr)] string cookieSection, [In, Out] ref Array cookies);
+
+    [DispId(1610809352)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void setCookie([In, MarshalAs(UnmanagedType.BStr)] string cookieSection, [In, MarshalAs(UnmanagedType.BStr)] string cookie, [In, MarshalAs(UnmanagedType.BStr)] string value);
+
+    [DispId(1610809353)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void setCookies([In, MarshalAs(UnmanagedType.BStr)] string cookieSection, [In, Out] ref Array cookies);
+
+    [DispId(1610809354)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string getLocalAppSetting([In] LocalAppSettingEnum settingID, [In] bool rereadValue = true);
+
+    [DispId(1610809355)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int getLocalAppSettingInt([In] LocalAppSettingEnum settingID);
+
+    [DispId(1610809356)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string getUserSetting([In] UserSettingEnum settingID, [In] bool rereadValue = true);
+
+    [DispId(1610809357)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int getUserSettingInt([In] UserSettingEnum settingID);
+
+    [DispId(1610809358)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string getGlobalAppSetting([In] GlobalAppSettingEnum settingID, [In] bool rereadValue = true);
+
+    [DispId(1610809359)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int getGlobalAppSettingInt([In] GlobalAppSettingEnum settingID);
+
+    [DispId(1610809360)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    DateTime getGlobalAppSettingDate([In] GlobalAppSettingEnum settingID);
+
+    [DispId(1610809361)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string getGlobalModuleSetting([In] RALDEVIOModules module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In] bool rereadValue = true);
+
+    [DispId(1610809362)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string getGlobalModuleSettingDef([In] RALDEVIOModules module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In, MarshalAs(UnmanagedType.BStr)] string defaultValue, [In] bool rereadValue = true);
+
+    [DispId(1610809363)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string getPersonalModuleSetting([In] RALDEVIOModules module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In] bool rereadValue = true);
+
+    [DispId(1610809364)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string getPersonalModuleSettingDef([In] RALDEVIOModules module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In, MarshalAs(UnmanagedType.BStr)] string defaultValue, [In] bool rereadValue = true);
+
+    [DispId(1610809365)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string getLocalModuleSetting([In] RALDEVIOModules module, [In, MarshalAs(UnmanagedType.BStr)] string setting);
+
+    [DispId(1610809366)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string getLocalModuleSettingDef([In] RALDEVIOModules module, [In, MarshalAs(UnmanagedType.BStr)] string setting, [In, MarshalAs(UnmanagedType.BStr)] string defaultValue);
+
+    [DispId(1610809367)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string getCookie([In, MarshalAs(UnmanagedType.BStr)] string cookieSection, [In, MarshalAs(UnmanagedType.BStr)] string cookie, [In, MarshalAs(UnmanagedType.BStr)] string defaultValue);
+
+    [DispId(1610809368)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int getCookieInt([In, MarshalAs(UnmanagedType.BStr)] string cookieSection, [In, MarshalAs(UnmanagedType.BStr)] string cookie, [In] int defaultValue);
+
+    [DispId(1610809369)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int getStaticDataSection([In] StaticDataSectionEnum sectionName, [In, Out] ref Array sectionData);
+  }
+
+  /// <summary>
+  /// The coclass interface of IConfigurationAdapterClass, with the Guid of its default interface.
+  /// </summary>
+  [ComImport]
+  [Guid("D66C0D73-3330-4853-8EC5-CFDD177CCE6F")]
+  [CoClass(typeof(IConfigurationAdapterClass))]
+  public interface IConfigurationAdapter : _IConfigurationAdapter
+  {
   }
 
   /// <summary>
@@ -200,6 +330,50 @@ namespace SolneVik
     public virtual extern object SetHandler([In, MarshalAs(UnmanagedType.Interface)] IBarHandler handler);
   }
 
+  /// <summary>
+  /// Default interface of IContainerDetailBaseClass: its members in the class's order, which is
+  /// the vtable order, with the class's DispIds.
+  /// </summary>
+  [ComImport]
+  [Guid("F9707520-20D7-4873-9342-4507E22BCDA5")]
+  [TypeLibType(4304)]
+  public interface _IContainerDetailBase
+  {
+    [DispId(1610809345)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    int GetWindowHandle();
+
+    [DispId(1610809346)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object OnInit();
+
+    [DispId(1610809347)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object OnFilterChange([In, Out, MarshalAs(UnmanagedType.Interface)] ref CSuperCollection internalRefCol);
+
+    [DispId(1610809348)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object ReloadData();
+
+    [DispId(1610809349)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object SetHandler([In, MarshalAs(UnmanagedType.Interface)] IBarHandler handler);
+  }
+
+  /// <summary>
+  /// The coclass interface of IContainerDetailBaseClass, with the Guid of its default interface.
+  /// </summary>
+  [ComImport]
+  [Guid("F9707520-20D7-4873-9342-4507E22BCDA5")]
+  [CoClass(typeof(IContainerDetailBaseClass))]
+  public interface IContainerDetailBase : _IContainerDetailBase
+  {
+  }
+
   [ComImport]
   [ClassInterface(ClassInterfaceType.None)]
   [TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -209,6 +383,30 @@ namespace SolneVik
     [DispId(1610809344)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void ContextChanged([In, Out, MarshalAs(UnmanagedType.Interface)] ref clsContextNotification ContextFilter);
+  }
+
+  /// <summary>
+  /// Default interface of IContextAdapterClass: its members in the class's order, which is
+  /// the vtable order, with the class's DispIds.
+  /// </summary>
+  [ComImport]
+  [Guid("1128F4B2-DB6F-4E94-846F-DC26D3EA1C10")]
+  [TypeLibType(4304)]
+  public interface _IContextAdapter
+  {
+    [DispId(1610809344)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void ContextChanged([In, Out, MarshalAs(UnmanagedType.Interface)] ref clsContextNotification ContextFilter);
+  }
+
+  /// <summary>
+  /// The coclass interface of IContextAdapterClass, with the Guid of its default interface.
+  /// </summary>
+  [ComImport]
+  [Guid("1128F4B2-DB6F-4E94-846F-DC26D3EA1C10")]
+  [CoClass(typeof(IContextAdapterClass))]
+  public interface IContextAdapter : _IContextAdapter
+  {
   }
 
   [ComImport]
@@ -235,6 +433,38 @@ namespace SolneVik
     public virtual extern void doMenuForSortMode([In] int posX, [In] int posY);
   }
 
+  /// <summary>
+  /// Default interface of IContextMenuAdapterClass: its members in the class's order, which is
+  /// the vtable order, with the class's DispIds.
+  /// </summary>
+  [ComImport]
+  [Guid("82BF2E51-644E-474F-BBC1-C4912079D5E6")]
+  [TypeLibType(4304)]
+  public interface _IContextMenuAdapter
+  {
+    [DispId(1610809344)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void doContextMenu([In] int hWnd, [In] int posX, [In] int posY);
+
+    [DispId(1610809345)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void doCommandActionsMenu([In] int hWnd, [In] int posX, [In] int posY);
+
+    [DispId(1610809346)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void doMenuForSortMode([In] int posX, [In] int posY);
+  }
+
+  /// <summary>
+  /// The coclass interface of IContextMenuAdapterClass, with the Guid of its default interface.
+  /// </summary>
+  [ComImport]
+  [Guid("82BF2E51-644E-474F-BBC1-C4912079D5E6")]
+  [CoClass(typeof(IContextMenuAdapterClass))]
+  public interface IContextMenuAdapter : _IContextMenuAdapter
+  {
+  }
+
   [ComImport]
   [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   [Guid("587A216F-E3AA-41AB-8900-020476D7C065")]
@@ -256,6 +486,36 @@ namespace SolneVik
     public virtual extern object getControlByHwnd([In, Out] ref int hWnd);
   }
 
+  /// <summary>
+  /// Default interface of IControlCreatorClass: its members in the class's order, which is
+  /// the vtable order, with the class's DispIds.
+  /// </summary>
+  [ComImport]
+  [Guid("494577C3-49F4-4EB7-8B7A-D866265C437E")]
+  [TypeLibType(4304)]
+  public interface _IControlCreator
+  {
+    [DispId(1610809344)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    IControlNet createControl();
+
+    [DispId(1610809345)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.IDispatch)]
+    object getControlByHwnd([In, Out] ref int hWnd);
+  }
+
+  /// <summary>
+  /// The coclass interface of IControlCreatorClass, with the Guid of its default interface.
+  /// </summary>
+  [ComImport]
+  [Guid("494577C3-49F4-4EB7-8B7A-D866265C437E")]
+  [CoClass(typeof(IControlCreatorClass))]
+  public interface IControlCreator : _IControlCreator
+  {
+  }
+
   [ComImport]
   [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   [Guid("B2F01C7B-F290-4B7A-97DF-C857EB59FC2D")]
@@ -269,6 +529,31 @@ namespace SolneVik
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: ComAliasName("stdole.OLE_HANDLE")]
     public virtual extern int getHWnd();
+  }
+
+  /// <summary>
+  /// Default interface of IControlNetClass: its members in the class's order, which is
+  /// the vtable order, with the class's DispIds.
+  /// </summary>
+  [ComImport]
+  [Guid("0406A587-4A3F-43B7-86F5-6CE3DE2CFB2A")]
+  [TypeLibType(4304)]
+  public interface _IControlNet
+  {
+    [DispId(1610809344)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: ComAliasName("stdole.OLE_HANDLE")]
+    int getHWnd();
+  }
+
+  /// <summary>
+  /// The coclass interface of IControlNetClass, with the Guid of its default interface.
+  /// </summary>
+  [ComImport]
+  [Guid("0406A587-4A3F-43B7-86F5-6CE3DE2CFB2A")]
+  [CoClass(typeof(IControlNetClass))]
+  public interface IControlNet : _IControlNet
+  {
   }
 
   [ComImport]
@@ -289,6 +574,35 @@ namespace SolneVik
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern _IReportFilter GetReportFilter();
+  }
+
+  /// <summary>
+  /// Default interface of ICrystalReportPublisherClass: its members in the class's order, which is
+  /// the vtable order, with the class's DispIds.
+  /// </summary>
+  [ComImport]
+  [Guid("591AF48B-08F2-4165-B7C8-05E936D2837A")]
+  [TypeLibType(4304)]
+  public interface _ICrystalReportPublisher
+  {
+    [DispId(1610809344)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void DisplayReport([In, MarshalAs(UnmanagedType.Interface)] IQueryBuilder qb, [In, MarshalAs(UnmanagedType.Interface)] _IReportFilter rFilter, [In, MarshalAs(UnmanagedType.BStr)] string progCode, [In, MarshalAs(UnmanagedType.BStr)] string taskId);
+
+    [DispId(1610809345)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    _IReportFilter GetReportFilter();
+  }
+
+  /// <summary>
+  /// The coclass interface of ICrystalReportPublisherClass, with the Guid of its default interface.
+  /// </summary>
+  [ComImport]
+  [Guid("591AF48B-08F2-4165-B7C8-05E936D2837A")]
+  [CoClass(typeof(ICrystalReportPublisherClass))]
+  public interface ICrystalReportPublisher : _ICrystalReportPublisher
+  {
   }
 
   [ComImport]
@@ -331,6 +645,43 @@ namespace SolneVik
     public virtual extern string getSqlForAmountConverting([In, MarshalAs(UnmanagedType.BStr)] string originalAmountFieldName, [In, MarshalAs(UnmanagedType.BStr)] string originalCurrencyFieldName, [In, MarshalAs(UnmanagedType.BStr)] string countervalueCurrency, [In] DateTime conversionDate, [In] CurrExchRateType RateType, [In] CurrExchRateDirection rateDirection, [In, MarshalAs(UnmanagedType.BStr)] string convertedAmountFieldName, [In, Optional, DefaultParameterValue((short)0)] short amountUnit, [In, Optional, DefaultParameterValue(true)] bool keepDecimals, [In, Out, Optional, MarshalAs(UnmanagedType.Interface)] ref CSuperCollection currencyCollection);
   }
 
+  /// <summary>
+  /// Default interface of ICurrencyAdapterClass: its members in the class's order, which is
+  /// the vtable order, with the class's DispIds.
+  /// </summary>
+  [ComImport]
+  [Guid("607B06AD-F6BF-4272-B899-7B632472006D")]
+  [TypeLibType(4304)]
+  public interface _ICurrencyAdapter
+  {
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809346)]
+    void refreshCache();
+
+    [DispId(1610809347)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void calculateRate([In, Out] ref RateCalculationInfo rateCalcInfo);
+
+    [DispId(1610809348)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    double getConvertedAmount([In] double Amount, [In, MarshalAs(UnmanagedType.BStr)] string amountCurrency, [In, MarshalAs(UnmanagedType.BStr)] string conversionCurrency, [In] DateTime conversionDate, [In] CurrExchRateType RateType, [In] CurrExchRateDirection rateDirection, [In, Out] ref double courseAff);
+
+    [DispId(1610809349)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string getSqlForAmountConverting([In, MarshalAs(UnmanagedType.BStr)] string originalAmountFieldName, [In, MarshalAs(UnmanagedType.BStr)] string originalCurrencyFieldName, [In, MarshalAs(UnmanagedType.BStr)] string countervalueCurrency, [In] DateTime conversionDate, [In] CurrExchRateType RateType, [In] CurrExchRateDirection rateDirection, [In, MarshalAs(UnmanagedType.BStr)] string convertedAmountFieldName, [In, Optional, DefaultParameterValue((short)0)] short amountUnit, [In, Optional, DefaultParameterValue(true)] bool keepDecimals, [In, Out, Optional, MarshalAs(UnmanagedType.Interface)] ref CSuperCollection currencyCollection);
+  }
+
+  /// <summary>
+  /// The coclass interface of ICurrencyAdapterClass, with the Guid of its default interface.
+  /// </summary>
+  [ComImport]
+  [Guid("607B06AD-F6BF-4272-B899-7B632472006D")]
+  [CoClass(typeof(ICurrencyAdapterClass))]
+  public interface ICurrencyAdapter : _ICurrencyAdapter
+  {
+  }
+
   [ComImport]
   [Guid("4D2966EF-E960-4543-8875-1F3AAA377E99")]
   [ClassInterface(ClassInterfaceType.None)]
@@ -344,5 +695,29 @@ namespace SolneVik
     [DispId(1610809344)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern double CalculateForwardRate([In, MarshalAs(UnmanagedType.BStr)] string fromCurrencyCode, [In, MarshalAs(UnmanagedType.BStr)] string toCurrencyCode, [In] DateTime transactionDate, [In] DateTime exchangeDate, [In] int rateDirection, [In] int amountDirection);
+  }
+
+  /// <summary>
+  /// Default interface of ICurrencyConversionManagerClass: its members in the class's order, which is
+  /// the vtable order, with the class's DispIds.
+  /// </summary>
+  [ComImport]
+  [Guid("8E22B861-90B3-442E-99E1-B58CA6214B74")]
+  [TypeLibType(4304)]
+  public interface _ICurrencyConversionManager
+  {
+    [DispId(1610809344)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    double CalculateForwardRate([In, MarshalAs(UnmanagedType.BStr)] string fromCurrencyCode, [In, MarshalAs(UnmanagedType.BStr)] string toCurrencyCode, [In] DateTime transactionDate, [In] DateTime exchangeDate, [In] int rateDirection, [In] int amountDirection);
+  }
+
+  /// <summary>
+  /// The coclass interface of ICurrencyConversionManagerClass, with the Guid of its default interface.
+  /// </summary>
+  [ComImport]
+  [Guid("8E22B861-90B3-442E-99E1-B58CA6214B74")]
+  [CoClass(typeof(ICurrencyConversionManagerClass))]
+  public interface ICurrencyConversionManager : _ICurrencyConversionManager
+  {
   }
 }

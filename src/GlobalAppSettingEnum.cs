@@ -1,0 +1,9 @@
+namespace SolneVik
+{
+    /// <summary>
+    /// The server's values of this enumeration are not declared here: callers cast numbers.
+    /// </summary>
+    public enum GlobalAppSettingEnum
+    {
+    }
+}
