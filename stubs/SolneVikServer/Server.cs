@@ -1,0 +1,84 @@
+// Plain stand-in for the SolneVik COM server: Register() hands COM (stubs/ole32.c) a class factory
+// for each coclass of the interop that has a stand-in object here, and every answer the objects
+// give is recorded in Calls.
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using SolneVik;
+
+namespace SolneVikServer
+{
+    public static class Server
+    {
+        const uint ClassContextLocalServer = 4;
+        const uint RegisterForMultipleUse = 1;
+
+        static readonly object registering = new object();
+        static readonly List<ClassFactory> factories = new List<ClassFactory>();
+        static readonly ConcurrentQueue<string> calls = new ConcurrentQueue<string>();
+
+        /// <summary>The answers given so far, in the order the calls were made.</summary>
+        public static IEnumerable<string> Calls => calls;
+
+        public static void Register()
+        {
+            lock (registering)
+            {
+                if (factories.Count > 0)
+                    return;
+                Add<WindowStarterIIClass>(() => new WindowStarter());
+            }
+        }
+
+        /// <summary>Records the call of member with its arguments and gives it back as the answer.</summary>
+        internal static string Answer(string member, params object[] arguments)
+        {
+            string call = member + "(" + string.Join(", ", arguments) + ")";
+            calls.Enqueue(call);
+            return call;
+        }
+
+        static void Add<TClass>(Func<object> create)
+        {
+            var factory = new ClassFactory(create);
+            Guid clsid = typeof(TClass).GUID;
+            Marshal.ThrowExceptionForHR(CoRegisterClassObject(ref clsid, factory, ClassContextLocalServer, RegisterForMultipleUse, out _));
+            factories.Add(factory);
+        }
+
+        [DllImport("ole32.dll")]
+        static extern int CoRegisterClassObject(ref Guid clsid, [MarshalAs(UnmanagedType.Interface)] IClassFactory factory, uint context, uint flags, out uint cookie);
+    }
+
+    [ComImport, Guid("00000001-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    interface IClassFactory
+    {
+        [PreserveSig] int CreateInstance(IntPtr outer, ref Guid iid, out IntPtr obj);
+        [PreserveSig] int LockServer(bool fLock);
+    }
+
+    /// <summary>Makes a new stand-in object of one class for each CoCreateInstance.</summary>
+    [ComVisible(true), ClassInterface(ClassInterfaceType.None)]
+    class ClassFactory : IClassFactory
+    {
+        readonly Func<object> create;
+
+        public ClassFactory(Func<object> create) => this.create = create;
+
+        public int CreateInstance(IntPtr outer, ref Guid iid, out IntPtr obj)
+        {
+            IntPtr unknown = Marshal.GetIUnknownForObject(create());
+            try
+            {
+                return Marshal.QueryInterface(unknown, ref iid, out obj);
+            }
+            finally
+            {
+                Marshal.Release(unknown);
+            }
+        }
+
+        public int LockServer(bool fLock) => 0;
+    }
+}
