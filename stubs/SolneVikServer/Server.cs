@@ -28,6 +28,18 @@ namespace SolneVikServer
                 if (factories.Count > 0)
                     return;
                 Add<WindowStarterIIClass>(() => new WindowStarter());
+                Add<Bar02TbrFind01Handler01IIClass>(() => new FindHandler());
+                Add<Bar02TbrFind01Control01IIClass>(() => new FindControl());
+                Add<Bar02TbrMessage01Handler01IIClass>(() => new MessageHandler());
+                Add<Bar02TbrMessage01Control01IIClass>(() => new MessageControl());
+                Add<Bar02TbrOlap01Handler01IIClass>(() => new OlapHandler());
+                Add<Bar02TbrOlap01Control01IIClass>(() => new OlapControl());
+                Add<Bar02TbrPage01Handler01IIClass>(() => new PageHandler());
+                Add<Bar02TbrPage01Control01IIClass>(() => new PageControl());
+                Add<Bar02TbrSearch01Handler01IIClass>(() => new SearchHandler());
+                Add<Bar02TbrSearch01Control01IIClass>(() => new SearchControl());
+                Add<Bar02TbrZoom01Handler01IIClass>(() => new ZoomHandler());
+                Add<Bar02TbrZoom01Control01IIClass>(() => new ZoomControl());
             }
         }
 
