@@ -5,6 +5,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
+using System.Threading;
 using SolneVik;
 
 namespace SolneVikServer
@@ -17,6 +18,7 @@ namespace SolneVikServer
         static readonly object registering = new object();
         static readonly List<ClassFactory> factories = new List<ClassFactory>();
         static readonly ConcurrentQueue<string> calls = new ConcurrentQueue<string>();
+        static int lastHandle;
 
         /// <summary>The answers given so far, in the order the calls were made.</summary>
         public static IEnumerable<string> Calls => calls;
@@ -40,6 +42,15 @@ namespace SolneVikServer
                 Add<Bar02TbrSearch01Control01IIClass>(() => new SearchControl());
                 Add<Bar02TbrZoom01Handler01IIClass>(() => new ZoomHandler());
                 Add<Bar02TbrZoom01Control01IIClass>(() => new ZoomControl());
+                Add<IConfigurationAdapterClass>(() => new ConfigurationAdapter());
+                Add<IContainerDetailBaseClass>(() => new ContainerDetail());
+                Add<IContextAdapterClass>(() => new ContextAdapter());
+                Add<IContextMenuAdapterClass>(() => new ContextMenuAdapter());
+                Add<IControlCreatorClass>(() => new ControlCreator());
+                Add<IControlNetClass>(() => new ControlNet());
+                Add<ICrystalReportPublisherClass>(() => new ReportPublisher());
+                Add<ICurrencyAdapterClass>(() => new CurrencyAdapter());
+                Add<ICurrencyConversionManagerClass>(() => new CurrencyConversionManager());
             }
         }
 
@@ -50,6 +61,9 @@ namespace SolneVikServer
             calls.Enqueue(call);
             return call;
         }
+
+        /// <summary>A window handle that no other object of this process has.</summary>
+        internal static int NewHandle() => Interlocked.Increment(ref lastHandle);
 
         static void Add<TClass>(Func<object> create)
         {
