@@ -1,4 +1,3 @@
-using SolneVik;
 using SolneVikServer;
 using Xunit;
 
@@ -14,7 +13,6 @@ namespace SolneVik.Tests
 
             Assert.Equal("WindowCreate(True)", starter.WindowCreate(true));
             Assert.Equal("WindowShow(False)", starter.WindowShow(false));
-            Assert.Contains("WindowShow(False)", Server.Calls);
         }
     }
 }

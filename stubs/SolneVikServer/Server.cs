@@ -16,7 +16,7 @@ namespace SolneVikServer
         const uint RegisterForMultipleUse = 1;
 
         static readonly object registering = new object();
-        static readonly List<ClassFactory> factories = new List<ClassFactory>();
+        static bool registered;
         static readonly ConcurrentQueue<string> calls = new ConcurrentQueue<string>();
         static int lastHandle;
 
@@ -27,7 +27,7 @@ namespace SolneVikServer
         {
             lock (registering)
             {
-                if (factories.Count > 0)
+                if (registered)
                     return;
                 Add<WindowStarterIIClass>(() => new WindowStarter());
                 Add<Bar02TbrFind01Handler01IIClass>(() => new FindHandler());
@@ -51,6 +51,7 @@ namespace SolneVikServer
                 Add<ICrystalReportPublisherClass>(() => new ReportPublisher());
                 Add<ICurrencyAdapterClass>(() => new CurrencyAdapter());
                 Add<ICurrencyConversionManagerClass>(() => new CurrencyConversionManager());
+                registered = true;
             }
         }
 
@@ -65,12 +66,11 @@ namespace SolneVikServer
         /// <summary>A window handle that no other object of this process has.</summary>
         internal static int NewHandle() => Interlocked.Increment(ref lastHandle);
 
+        /// <summary>COM keeps a reference to the factory, which keeps it alive.</summary>
         static void Add<TClass>(Func<object> create)
         {
-            var factory = new ClassFactory(create);
             Guid clsid = typeof(TClass).GUID;
-            Marshal.ThrowExceptionForHR(CoRegisterClassObject(ref clsid, factory, ClassContextLocalServer, RegisterForMultipleUse, out _));
-            factories.Add(factory);
+            Marshal.ThrowExceptionForHR(CoRegisterClassObject(ref clsid, new ClassFactory(create), ClassContextLocalServer, RegisterForMultipleUse, out _));
         }
 
         [DllImport("ole32.dll")]
