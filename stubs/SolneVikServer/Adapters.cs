@@ -12,18 +12,13 @@ namespace SolneVikServer
     class ContainerDetail : _IContainerDetailBase
     {
         readonly int windowHandle = Server.NewHandle();
-        IBarHandler handler;
 
         public int GetWindowHandle() => windowHandle;
         public object OnInit() => Server.Answer(nameof(OnInit));
         public object OnFilterChange(ref CSuperCollection internalRefCol) => Server.Answer(nameof(OnFilterChange), internalRefCol != null);
         public object ReloadData() => Server.Answer(nameof(ReloadData));
 
-        public object SetHandler(IBarHandler handler)
-        {
-            this.handler = handler;
-            return Server.Answer(nameof(SetHandler), handler != null);
-        }
+        public object SetHandler(IBarHandler handler) => Server.Answer(nameof(SetHandler), handler != null);
     }
 
     [ComVisible(true), ClassInterface(ClassInterfaceType.None)]
