@@ -7,7 +7,7 @@ namespace SolneVik
     /// <summary>
     /// The address book controller exposes only DialogRun here, at DispId 0x60030003.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10d0), Guid("3E9B7170-1422-4FBD-AA2B-FFAFBE079DF9")]
+    [ComImport, TypeLibType(0x10d0), Guid("3E9B7170-1422-4FBD-AA2B-FFAFBE079DF9")]
     public interface _AddressBookControllerII
     {
         /// <summary>

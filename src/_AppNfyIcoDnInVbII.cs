@@ -8,7 +8,7 @@ namespace SolneVik
     /// Only one member of the tray icon interface is declared here. Its DispId of 0x60030006 must
     /// still match the type library, and it does not start at 0x60030000.
     /// </summary>
-    [ComImport, Guid("DAF06583-A575-4A91-973B-6AD98FE93C7F"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("DAF06583-A575-4A91-973B-6AD98FE93C7F"), TypeLibType(0x10d0)]
     public interface _AppNfyIcoDnInVbII
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace SolneVik
     /// Assistant dialog controller. The declared DispIds start at 0x60030002, and they must match
     /// the type library exactly.
     /// </summary>
-    [ComImport, Guid("FC3E79A5-3668-4E1B-B727-69111787BBF7"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("FC3E79A5-3668-4E1B-B727-69111787BBF7"), TypeLibType(0x10d0)]
     public interface _Assistant03ControllerII
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002)]

@@ -8,7 +8,7 @@ namespace SolneVik
     /// Toolbar client interface. Each toolbar has a HandlerStart and DataStart pair, and the
     /// DispIds run without gaps from 0x6003002d to 0x60030042.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10d0), Guid("018D84A4-8C6B-4E42-8D2D-0A272FD2EDE8")]
+    [ComImport, TypeLibType(0x10d0), Guid("018D84A4-8C6B-4E42-8D2D-0A272FD2EDE8")]
     public interface _Bar02ClientII
     {
         /// <summary>

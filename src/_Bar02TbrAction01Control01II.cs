@@ -8,7 +8,7 @@ namespace SolneVik
     /// COM view of a toolbar control. The GUID and TypeLibType must match the type library, or
     /// casts of the native object to this interface fail.
     /// </summary>
-    [ComImport, Guid("08D35FDC-FF91-432F-8011-17349E58E6B5"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("08D35FDC-FF91-432F-8011-17349E58E6B5"), TypeLibType(0x10d0)]
     public interface _Bar02TbrAction01Control01II
     {
         /// <summary>

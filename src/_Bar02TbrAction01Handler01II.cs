@@ -8,7 +8,7 @@ namespace SolneVik
     /// Handler interface for the action toolbar. Method order and DispIds must follow the type
     /// library, because calls bind by vtable slot and dispatch id.
     /// </summary>
-    [ComImport, Guid("532B8284-0841-45E3-95A9-942EBD622A93"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("532B8284-0841-45E3-95A9-942EBD622A93"), TypeLibType(0x10d0)]
     public interface _Bar02TbrAction01Handler01II
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace SolneVik
     /// COM view of the button toolbar control. GUID and flags must stay in step with the type
     /// library.
     /// </summary>
-    [ComImport, Guid("B3535354-FE7E-46EE-8C98-4F3DF35BC8F2"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("B3535354-FE7E-46EE-8C98-4F3DF35BC8F2"), TypeLibType(0x10d0)]
     public interface _Bar02TbrButton01Control01II
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace SolneVik
     /// Handler for the button toolbar. The first five members match the action and culture handlers
     /// slot for slot. The dialog button handlers continue from DispId 0x60030005.
     /// </summary>
-    [ComImport, Guid("2A91FE45-181D-4CA0-9AA6-13AAE59B2A95"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("2A91FE45-181D-4CA0-9AA6-13AAE59B2A95"), TypeLibType(0x10d0)]
     public interface _Bar02TbrButton01Handler01II
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace SolneVik
     /// COM view of the culture toolbar control. It must keep this GUID for QueryInterface to
     /// succeed.
     /// </summary>
-    [ComImport, Guid("C1E2DACF-E610-45CC-BA01-BB23FD9FBF9F"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("C1E2DACF-E610-45CC-BA01-BB23FD9FBF9F"), TypeLibType(0x10d0)]
     public interface _Bar02TbrCulture01Control01II
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace SolneVik
     /// Culture toolbar handler. It shares its first five slots with the other toolbar handlers and
     /// adds CultureApplyClickHandler at slot 0x60030005.
     /// </summary>
-    [ComImport, Guid("CDE496A5-95FF-435A-AA5E-55CFED85BCC4"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("CDE496A5-95FF-435A-AA5E-55CFED85BCC4"), TypeLibType(0x10d0)]
     public interface _Bar02TbrCulture01Handler01II
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace SolneVik
     /// Default interface of WindowStarterIIClass: its members in the class's order, which is the
     /// vtable order, with the class's DispIds 0x60030006 to 0x60030013.
     /// </summary>
-    [ComImport, Guid("3B62979B-78F7-45EC-95DD-138C8FA3CBDA"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("3B62979B-78F7-45EC-95DD-138C8FA3CBDA"), TypeLibType(0x10d0)]
     public interface _WindowStarterII
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030006)]
